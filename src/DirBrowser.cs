@@ -27,8 +27,8 @@ namespace MonkeyKing
         {
             // Copied on every run, so a changed Description shows in the next dialog.
             fb.Description = Description;
-            fb.StartLocation = FolderNameEditor.FolderBrowserFolder.NetworkNeighborhood;
-            fb.Style = FolderNameEditor.FolderBrowserStyles.BrowseForComputer;
+            fb.StartLocation = FolderNameEditor.FolderBrowserFolder.Desktop;
+            fb.Style = FolderNameEditor.FolderBrowserStyles.RestrictToFilesystem;
             DialogResult rb = fb.ShowDialog();
             // Any result other than OK clears the path, so ReturnPath never keeps an earlier
             // choice.

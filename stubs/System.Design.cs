@@ -3,8 +3,8 @@ namespace System.Windows.Forms.Design
 {
     public class FolderNameEditor
     {
-        protected enum FolderBrowserFolder { NetworkNeighborhood }
-        protected enum FolderBrowserStyles { BrowseForComputer }
+        protected enum FolderBrowserFolder { Desktop }
+        protected enum FolderBrowserStyles { RestrictToFilesystem }
 
         protected sealed class FolderBrowser
         {
